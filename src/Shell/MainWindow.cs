@@ -1,0 +1,4 @@
+namespace Shell {
+    public class MainWindow : global::System.Windows.Window {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Views {
+    public class MainWindow : global::System.Windows.Window {
+    }
+}
